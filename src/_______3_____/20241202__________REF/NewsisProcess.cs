@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace _20241202_인사기사모니터링_REF
+{
+    public class NewsisProcess : Activity
+    {
+    }
+}
